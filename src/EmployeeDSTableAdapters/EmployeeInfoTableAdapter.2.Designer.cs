@@ -1,0 +1,716 @@
+namespace ElsaTix.DS.EmployeeDSTableAdapters {
+    public partial class EmployeeInfoTableAdapter : global::System.ComponentModel.Component {
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
+        public virtual int Update(string EmployeeID, string SerialsID, string IdentityID, string CName, string EName, string Gender, System.Nullable<global::System.DateTime> Birthday, string Polity, string Marriage, string NativePlace, string Nation, string Education, string College, string Specialty, System.Nullable<global::System.DateTime> GraduateDate, string ContactPerson, string ContactAddress, string NativeAddress, string Telephone, string Mobile, string Email, string MSN, string QQ, string Memo, byte[] Photo, string Comments, string Employer, string Dept, string Station, string StationLv, string EmploymentStatus, string ExitCat, string EmploymentCat, string Bank, string BankCard, string SocialSecurityID, string HousingAccumulationID, string SocialSecuritybackID, string DossierID, System.Nullable<global::System.DateTime> ContractFrom, System.Nullable<global::System.DateTime> ContractTo, System.Nullable<global::System.DateTime> InductionDate, System.Nullable<global::System.DateTime> ExitDate, string ExitSake, System.Nullable<global::System.DateTime> ProbationFrom, System.Nullable<global::System.DateTime> ProbationTo, System.Nullable<int> Status, string UpdateUser, System.Nullable<global::System.DateTime> UpdateDate, string SocialSecurityCat, System.Nullable<global::System.DateTime> SocialSecurityCatDate, string HousingAccumulationCat, System.Nullable<global::System.DateTime> HousingAccumulationCatDate, System.Nullable<decimal> SocialSecurityBase, System.Nullable<decimal> BirthdayFee, System.Nullable<decimal> MedicalFee, System.Nullable<global::System.DateTime> MedicalDate, System.Nullable<int> Business, string BusiInsuranceCom, string BusiInsuranceCat, string BusiInsurance, System.Nullable<decimal> BusiInsuranceFee, System.Nullable<global::System.DateTime> BusiInsuranceDateStart, System.Nullable<global::System.DateTime> BusiInsuranceDateEnd, string LaborCat, System.Nullable<global::System.DateTime> WageEnd, System.Nullable<decimal> wage, System.Nullable<global::System.DateTime> HireDate, System.Nullable<global::System.DateTime> MutuallyDate, System.Nullable<global::System.DateTime> ExitTransactDate, System.Nullable<global::System.DateTime> SocialSecurityCatExitDate, System.Nullable<global::System.DateTime> HousingAccumulationExitDate, System.Nullable<decimal> HousingSecurityBase, System.Nullable<global::System.DateTime> RepairTransactDate, System.Nullable<global::System.DateTime> RepairFromDate_1, System.Nullable<global::System.DateTime> RepairToDate_1, System.Nullable<global::System.DateTime> HousingRepairTransactDate, System.Nullable<global::System.DateTime> HousingRepairFromDate_1, System.Nullable<global::System.DateTime> HousingRepairToDate_1, string UnitID, System.Nullable<decimal> Mutually, System.Nullable<decimal> EmployerWage, string EmployerUse, string WorkStation, System.Nullable<decimal> BodyHeight, System.Nullable<decimal> BodyWeight, string experience, string ZSstatus, System.Nullable<global::System.DateTime> ZSPassDate, string Policestatus, string EmployeeOrigin, System.Nullable<bool> Resume, System.Nullable<bool> InhabitancyCertificate, System.Nullable<bool> IdentityCard, System.Nullable<bool> InhabitancyNotice, System.Nullable<bool> WorkPact, System.Nullable<bool> Auditing, System.Nullable<bool> WorkHandbook, System.Nullable<bool> BodyMeasureUp, System.Nullable<bool> LearnCertificate, System.Nullable<bool> ExercitationLog, System.Nullable<bool> PostCard, string PhotoURL, string HomeType, System.Nullable<int> Age, System.Nullable<decimal> RepairBase_1, System.Nullable<global::System.DateTime> RepairFromDate_2, System.Nullable<global::System.DateTime> RepairToDate_2, System.Nullable<decimal> RepairBase_2, System.Nullable<decimal> HousingRepairBase_1, System.Nullable<global::System.DateTime> HousingRepairFromDate_2, System.Nullable<global::System.DateTime> HousingRepairToDate_2, System.Nullable<decimal> HousingRepairBase_2, string ZS_Num, string Original_EmployeeID) {
+            if ((EmployeeID == null)) {
+                throw new global::System.ArgumentNullException("EmployeeID");
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[0].Value = ((object)(EmployeeID));
+            }
+            if ((SerialsID == null)) {
+                this.Adapter.UpdateCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[1].Value = ((object)(SerialsID));
+            }
+            if ((IdentityID == null)) {
+                this.Adapter.UpdateCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[2].Value = ((object)(IdentityID));
+            }
+            if ((CName == null)) {
+                this.Adapter.UpdateCommand.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[3].Value = ((object)(CName));
+            }
+            if ((EName == null)) {
+                this.Adapter.UpdateCommand.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[4].Value = ((object)(EName));
+            }
+            if ((Gender == null)) {
+                this.Adapter.UpdateCommand.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[5].Value = ((object)(Gender));
+            }
+            if ((Birthday.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[6].Value = ((object)(Birthday.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            if ((Polity == null)) {
+                this.Adapter.UpdateCommand.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[7].Value = ((object)(Polity));
+            }
+            if ((Marriage == null)) {
+                this.Adapter.UpdateCommand.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[8].Value = ((object)(Marriage));
+            }
+            if ((NativePlace == null)) {
+                this.Adapter.UpdateCommand.Parameters[9].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[9].Value = ((object)(NativePlace));
+            }
+            if ((Nation == null)) {
+                this.Adapter.UpdateCommand.Parameters[10].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[10].Value = ((object)(Nation));
+            }
+            if ((Education == null)) {
+                this.Adapter.UpdateCommand.Parameters[11].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[11].Value = ((object)(Education));
+            }
+            if ((College == null)) {
+                this.Adapter.UpdateCommand.Parameters[12].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[12].Value = ((object)(College));
+            }
+            if ((Specialty == null)) {
+                this.Adapter.UpdateCommand.Parameters[13].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[13].Value = ((object)(Specialty));
+            }
+            if ((GraduateDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[14].Value = ((object)(GraduateDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[14].Value = global::System.DBNull.Value;
+            }
+            if ((ContactPerson == null)) {
+                this.Adapter.UpdateCommand.Parameters[15].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[15].Value = ((object)(ContactPerson));
+            }
+            if ((ContactAddress == null)) {
+                this.Adapter.UpdateCommand.Parameters[16].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[16].Value = ((object)(ContactAddress));
+            }
+            if ((NativeAddress == null)) {
+                this.Adapter.UpdateCommand.Parameters[17].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[17].Value = ((object)(NativeAddress));
+            }
+            if ((Telephone == null)) {
+                this.Adapter.UpdateCommand.Parameters[18].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[18].Value = ((object)(Telephone));
+            }
+            if ((Mobile == null)) {
+                this.Adapter.UpdateCommand.Parameters[19].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[19].Value = ((object)(Mobile));
+            }
+            if ((Email == null)) {
+                this.Adapter.UpdateCommand.Parameters[20].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[20].Value = ((object)(Email));
+            }
+            if ((MSN == null)) {
+                this.Adapter.UpdateCommand.Parameters[21].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[21].Value = ((object)(MSN));
+            }
+            if ((QQ == null)) {
+                this.Adapter.UpdateCommand.Parameters[22].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[22].Value = ((object)(QQ));
+            }
+            if ((Memo == null)) {
+                this.Adapter.UpdateCommand.Parameters[23].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[23].Value = ((object)(Memo));
+            }
+            if ((Photo == null)) {
+                this.Adapter.UpdateCommand.Parameters[24].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[24].Value = ((object)(Photo));
+            }
+            if ((Comments == null)) {
+                this.Adapter.UpdateCommand.Parameters[25].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[25].Value = ((object)(Comments));
+            }
+            if ((Employer == null)) {
+                this.Adapter.UpdateCommand.Parameters[26].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[26].Value = ((object)(Employer));
+            }
+            if ((Dept == null)) {
+                this.Adapter.UpdateCommand.Parameters[27].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[27].Value = ((object)(Dept));
+            }
+            if ((Station == null)) {
+                this.Adapter.UpdateCommand.Parameters[28].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[28].Value = ((object)(Station));
+            }
+            if ((StationLv == null)) {
+                this.Adapter.UpdateCommand.Parameters[29].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[29].Value = ((object)(StationLv));
+            }
+            if ((EmploymentStatus == null)) {
+                this.Adapter.UpdateCommand.Parameters[30].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[30].Value = ((object)(EmploymentStatus));
+            }
+            if ((ExitCat == null)) {
+                this.Adapter.UpdateCommand.Parameters[31].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[31].Value = ((object)(ExitCat));
+            }
+            if ((EmploymentCat == null)) {
+                this.Adapter.UpdateCommand.Parameters[32].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[32].Value = ((object)(EmploymentCat));
+            }
+            if ((Bank == null)) {
+                this.Adapter.UpdateCommand.Parameters[33].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[33].Value = ((object)(Bank));
+            }
+            if ((BankCard == null)) {
+                this.Adapter.UpdateCommand.Parameters[34].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[34].Value = ((object)(BankCard));
+            }
+            if ((SocialSecurityID == null)) {
+                this.Adapter.UpdateCommand.Parameters[35].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[35].Value = ((object)(SocialSecurityID));
+            }
+            if ((HousingAccumulationID == null)) {
+                this.Adapter.UpdateCommand.Parameters[36].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[36].Value = ((object)(HousingAccumulationID));
+            }
+            if ((SocialSecuritybackID == null)) {
+                this.Adapter.UpdateCommand.Parameters[37].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[37].Value = ((object)(SocialSecuritybackID));
+            }
+            if ((DossierID == null)) {
+                this.Adapter.UpdateCommand.Parameters[38].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[38].Value = ((object)(DossierID));
+            }
+            if ((ContractFrom.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[39].Value = ((object)(ContractFrom.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[39].Value = global::System.DBNull.Value;
+            }
+            if ((ContractTo.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[40].Value = ((object)(ContractTo.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[40].Value = global::System.DBNull.Value;
+            }
+            if ((InductionDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[41].Value = ((object)(InductionDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[41].Value = global::System.DBNull.Value;
+            }
+            if ((ExitDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[42].Value = ((object)(ExitDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[42].Value = global::System.DBNull.Value;
+            }
+            if ((ExitSake == null)) {
+                this.Adapter.UpdateCommand.Parameters[43].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[43].Value = ((object)(ExitSake));
+            }
+            if ((ProbationFrom.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[44].Value = ((object)(ProbationFrom.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[44].Value = global::System.DBNull.Value;
+            }
+            if ((ProbationTo.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[45].Value = ((object)(ProbationTo.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[45].Value = global::System.DBNull.Value;
+            }
+            if ((Status.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[46].Value = ((object)(Status.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[46].Value = global::System.DBNull.Value;
+            }
+            if ((UpdateUser == null)) {
+                this.Adapter.UpdateCommand.Parameters[47].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[47].Value = ((object)(UpdateUser));
+            }
+            if ((UpdateDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[48].Value = ((object)(UpdateDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[48].Value = global::System.DBNull.Value;
+            }
+            if ((SocialSecurityCat == null)) {
+                this.Adapter.UpdateCommand.Parameters[49].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[49].Value = ((object)(SocialSecurityCat));
+            }
+            if ((SocialSecurityCatDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[50].Value = ((object)(SocialSecurityCatDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[50].Value = global::System.DBNull.Value;
+            }
+            if ((HousingAccumulationCat == null)) {
+                this.Adapter.UpdateCommand.Parameters[51].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[51].Value = ((object)(HousingAccumulationCat));
+            }
+            if ((HousingAccumulationCatDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[52].Value = ((object)(HousingAccumulationCatDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[52].Value = global::System.DBNull.Value;
+            }
+            if ((SocialSecurityBase.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[53].Value = ((object)(SocialSecurityBase.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[53].Value = global::System.DBNull.Value;
+            }
+            if ((BirthdayFee.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[54].Value = ((object)(BirthdayFee.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[54].Value = global::System.DBNull.Value;
+            }
+            if ((MedicalFee.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[55].Value = ((object)(MedicalFee.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[55].Value = global::System.DBNull.Value;
+            }
+            if ((MedicalDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[56].Value = ((object)(MedicalDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[56].Value = global::System.DBNull.Value;
+            }
+            if ((Business.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[57].Value = ((object)(Business.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[57].Value = global::System.DBNull.Value;
+            }
+            if ((BusiInsuranceCom == null)) {
+                this.Adapter.UpdateCommand.Parameters[58].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[58].Value = ((object)(BusiInsuranceCom));
+            }
+            if ((BusiInsuranceCat == null)) {
+                this.Adapter.UpdateCommand.Parameters[59].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[59].Value = ((object)(BusiInsuranceCat));
+            }
+            if ((BusiInsurance == null)) {
+                this.Adapter.UpdateCommand.Parameters[60].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[60].Value = ((object)(BusiInsurance));
+            }
+            if ((BusiInsuranceFee.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[61].Value = ((object)(BusiInsuranceFee.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[61].Value = global::System.DBNull.Value;
+            }
+            if ((BusiInsuranceDateStart.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[62].Value = ((object)(BusiInsuranceDateStart.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[62].Value = global::System.DBNull.Value;
+            }
+            if ((BusiInsuranceDateEnd.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[63].Value = ((object)(BusiInsuranceDateEnd.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[63].Value = global::System.DBNull.Value;
+            }
+            if ((LaborCat == null)) {
+                this.Adapter.UpdateCommand.Parameters[64].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[64].Value = ((object)(LaborCat));
+            }
+            if ((WageEnd.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[65].Value = ((object)(WageEnd.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[65].Value = global::System.DBNull.Value;
+            }
+            if ((wage.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[66].Value = ((object)(wage.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[66].Value = global::System.DBNull.Value;
+            }
+            if ((HireDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[67].Value = ((object)(HireDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[67].Value = global::System.DBNull.Value;
+            }
+            if ((MutuallyDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[68].Value = ((object)(MutuallyDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[68].Value = global::System.DBNull.Value;
+            }
+            if ((ExitTransactDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[69].Value = ((object)(ExitTransactDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[69].Value = global::System.DBNull.Value;
+            }
+            if ((SocialSecurityCatExitDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[70].Value = ((object)(SocialSecurityCatExitDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[70].Value = global::System.DBNull.Value;
+            }
+            if ((HousingAccumulationExitDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[71].Value = ((object)(HousingAccumulationExitDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[71].Value = global::System.DBNull.Value;
+            }
+            if ((HousingSecurityBase.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[72].Value = ((object)(HousingSecurityBase.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[72].Value = global::System.DBNull.Value;
+            }
+            if ((RepairTransactDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[73].Value = ((object)(RepairTransactDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[73].Value = global::System.DBNull.Value;
+            }
+            if ((RepairFromDate_1.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[74].Value = ((object)(RepairFromDate_1.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[74].Value = global::System.DBNull.Value;
+            }
+            if ((RepairToDate_1.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[75].Value = ((object)(RepairToDate_1.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[75].Value = global::System.DBNull.Value;
+            }
+            if ((HousingRepairTransactDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[76].Value = ((object)(HousingRepairTransactDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[76].Value = global::System.DBNull.Value;
+            }
+            if ((HousingRepairFromDate_1.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[77].Value = ((object)(HousingRepairFromDate_1.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[77].Value = global::System.DBNull.Value;
+            }
+            if ((HousingRepairToDate_1.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[78].Value = ((object)(HousingRepairToDate_1.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[78].Value = global::System.DBNull.Value;
+            }
+            if ((UnitID == null)) {
+                this.Adapter.UpdateCommand.Parameters[79].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[79].Value = ((object)(UnitID));
+            }
+            if ((Mutually.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[80].Value = ((object)(Mutually.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[80].Value = global::System.DBNull.Value;
+            }
+            if ((EmployerWage.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[81].Value = ((object)(EmployerWage.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[81].Value = global::System.DBNull.Value;
+            }
+            if ((EmployerUse == null)) {
+                this.Adapter.UpdateCommand.Parameters[82].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[82].Value = ((object)(EmployerUse));
+            }
+            if ((WorkStation == null)) {
+                this.Adapter.UpdateCommand.Parameters[83].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[83].Value = ((object)(WorkStation));
+            }
+            if ((BodyHeight.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[84].Value = ((object)(BodyHeight.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[84].Value = global::System.DBNull.Value;
+            }
+            if ((BodyWeight.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[85].Value = ((object)(BodyWeight.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[85].Value = global::System.DBNull.Value;
+            }
+            if ((experience == null)) {
+                this.Adapter.UpdateCommand.Parameters[86].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[86].Value = ((object)(experience));
+            }
+            if ((ZSstatus == null)) {
+                this.Adapter.UpdateCommand.Parameters[87].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[87].Value = ((object)(ZSstatus));
+            }
+            if ((ZSPassDate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[88].Value = ((object)(ZSPassDate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[88].Value = global::System.DBNull.Value;
+            }
+            if ((Policestatus == null)) {
+                this.Adapter.UpdateCommand.Parameters[89].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[89].Value = ((object)(Policestatus));
+            }
+            if ((EmployeeOrigin == null)) {
+                this.Adapter.UpdateCommand.Parameters[90].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[90].Value = ((object)(EmployeeOrigin));
+            }
+            if ((Resume.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[91].Value = ((object)(Resume.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[91].Value = global::System.DBNull.Value;
+            }
+            if ((InhabitancyCertificate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[92].Value = ((object)(InhabitancyCertificate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[92].Value = global::System.DBNull.Value;
+            }
+            if ((IdentityCard.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[93].Value = ((object)(IdentityCard.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[93].Value = global::System.DBNull.Value;
+            }
+            if ((InhabitancyNotice.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[94].Value = ((object)(InhabitancyNotice.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[94].Value = global::System.DBNull.Value;
+            }
+            if ((WorkPact.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[95].Value = ((object)(WorkPact.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[95].Value = global::System.DBNull.Value;
+            }
+            if ((Auditing.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[96].Value = ((object)(Auditing.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[96].Value = global::System.DBNull.Value;
+            }
+            if ((WorkHandbook.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[97].Value = ((object)(WorkHandbook.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[97].Value = global::System.DBNull.Value;
+            }
+            if ((BodyMeasureUp.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[98].Value = ((object)(BodyMeasureUp.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[98].Value = global::System.DBNull.Value;
+            }
+            if ((LearnCertificate.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[99].Value = ((object)(LearnCertificate.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[99].Value = global::System.DBNull.Value;
+            }
+            if ((ExercitationLog.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[100].Value = ((object)(ExercitationLog.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[100].Value = global::System.DBNull.Value;
+            }
+            if ((PostCard.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[101].Value = ((object)(PostCard.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[101].Value = global::System.DBNull.Value;
+            }
+            if ((PhotoURL == null)) {
+                this.Adapter.UpdateCommand.Parameters[102].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[102].Value = ((object)(PhotoURL));
+            }
+            if ((HomeType == null)) {
+                this.Adapter.UpdateCommand.Parameters[103].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[103].Value = ((object)(HomeType));
+            }
+            if ((Age.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[104].Value = ((object)(Age.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[104].Value = global::System.DBNull.Value;
+            }
+            if ((RepairBase_1.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[105].Value = ((object)(RepairBase_1.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[105].Value = global::System.DBNull.Value;
+            }
+            if ((RepairFromDate_2.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[106].Value = ((object)(RepairFromDate_2.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[106].Value = global::System.DBNull.Value;
+            }
+            if ((RepairToDate_2.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[107].Value = ((object)(RepairToDate_2.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[107].Value = global::System.DBNull.Value;
+            }
+            if ((RepairBase_2.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[108].Value = ((object)(RepairBase_2.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[108].Value = global::System.DBNull.Value;
+            }
+            if ((HousingRepairBase_1.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[109].Value = ((object)(HousingRepairBase_1.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[109].Value = global::System.DBNull.Value;
+            }
+            if ((HousingRepairFromDate_2.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[110].Value = ((object)(HousingRepairFromDate_2.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[110].Value = global::System.DBNull.Value;
+            }
+            if ((HousingRepairToDate_2.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[111].Value = ((object)(HousingRepairToDate_2.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[111].Value = global::System.DBNull.Value;
+            }
+            if ((HousingRepairBase_2.HasValue == true)) {
+                this.Adapter.UpdateCommand.Parameters[112].Value = ((object)(HousingRepairBase_2.Value));
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[112].Value = global::System.DBNull.Value;
+            }
+            if ((ZS_Num == null)) {
+                this.Adapter.UpdateCommand.Parameters[113].Value = global::System.DBNull.Value;
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[113].Value = ((object)(ZS_Num));
+            }
+            if ((Original_EmployeeID == null)) {
+                throw new global::System.ArgumentNullException("Original_EmployeeID");
+            }
+            else {
+                this.Adapter.UpdateCommand.Parameters[114].Value = ((object)(Original_EmployeeID));
+            }
+            global::System.Data.ConnectionState previousConnectionState = this.Adapter.UpdateCommand.Connection.State;
+            if (((this.Adapter.UpdateCommand.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                this.Adapter.UpdateCommand.Connection.Open();
+            }
+            int returnValue;
+            try {
+                returnValue = this.Adapter.UpdateCommand.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    this.Adapter.UpdateCommand.Connection.Close();
+                }
+            }
+            return returnValue;
+        }
+    }
+}
