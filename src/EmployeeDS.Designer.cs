@@ -7,6 +7,25 @@ namespace ElsaTix.DS {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class EmployeeDS : global::System.Data.DataSet {
+        
+        private EmployeeInfoDataTable tableEmployeeInfo;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public EmployeeDS() {
+            this.DataSetName = "EmployeeDS";
+            this.tableEmployeeInfo = new EmployeeInfoDataTable();
+            base.Tables.Add(this.tableEmployeeInfo);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public EmployeeInfoDataTable EmployeeInfo {
+            get {
+                return this.tableEmployeeInfo;
+            }
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -238,6 +257,15 @@ namespace ElsaTix.DS {
             private global::System.Data.DataColumn columnHousingRepairBase_2;
 
             private global::System.Data.DataColumn columnZS_Num;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public EmployeeInfoDataTable() {
+                this.TableName = "EmployeeInfo";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -501,6 +529,267 @@ namespace ElsaTix.DS {
                 this.columnHousingRepairToDate_2 = base.Columns["HousingRepairToDate_2"];
                 this.columnHousingRepairBase_2 = base.Columns["HousingRepairBase_2"];
                 this.columnZS_Num = base.Columns["ZS_Num"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnEmployeeID = new global::System.Data.DataColumn("EmployeeID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeID);
+                this.columnSerialsID = new global::System.Data.DataColumn("SerialsID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSerialsID);
+                this.columnIdentityID = new global::System.Data.DataColumn("IdentityID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentityID);
+                this.columnCName = new global::System.Data.DataColumn("CName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCName);
+                this.columnEName = new global::System.Data.DataColumn("EName", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEName);
+                this.columnGender = new global::System.Data.DataColumn("Gender", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGender);
+                this.columnBirthday = new global::System.Data.DataColumn("Birthday", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBirthday);
+                this.columnPolity = new global::System.Data.DataColumn("Polity", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPolity);
+                this.columnMarriage = new global::System.Data.DataColumn("Marriage", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMarriage);
+                this.columnNativePlace = new global::System.Data.DataColumn("NativePlace", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNativePlace);
+                this.columnNation = new global::System.Data.DataColumn("Nation", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNation);
+                this.columnEducation = new global::System.Data.DataColumn("Education", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEducation);
+                this.columnCollege = new global::System.Data.DataColumn("College", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCollege);
+                this.columnSpecialty = new global::System.Data.DataColumn("Specialty", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSpecialty);
+                this.columnGraduateDate = new global::System.Data.DataColumn("GraduateDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGraduateDate);
+                this.columnContactPerson = new global::System.Data.DataColumn("ContactPerson", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactPerson);
+                this.columnContactAddress = new global::System.Data.DataColumn("ContactAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContactAddress);
+                this.columnNativeAddress = new global::System.Data.DataColumn("NativeAddress", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNativeAddress);
+                this.columnTelephone = new global::System.Data.DataColumn("Telephone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTelephone);
+                this.columnMobile = new global::System.Data.DataColumn("Mobile", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMobile);
+                this.columnEmail = new global::System.Data.DataColumn("Email", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmail);
+                this.columnMSN = new global::System.Data.DataColumn("MSN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMSN);
+                this.columnQQ = new global::System.Data.DataColumn("QQ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQQ);
+                this.columnMemo = new global::System.Data.DataColumn("Memo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMemo);
+                this.columnPhoto = new global::System.Data.DataColumn("Photo", typeof(byte[]), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPhoto);
+                this.columnComments = new global::System.Data.DataColumn("Comments", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnComments);
+                this.columnEmployer = new global::System.Data.DataColumn("Employer", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployer);
+                this.columnDept = new global::System.Data.DataColumn("Dept", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDept);
+                this.columnStation = new global::System.Data.DataColumn("Station", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStation);
+                this.columnStationLv = new global::System.Data.DataColumn("StationLv", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStationLv);
+                this.columnEmploymentStatus = new global::System.Data.DataColumn("EmploymentStatus", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmploymentStatus);
+                this.columnExitCat = new global::System.Data.DataColumn("ExitCat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExitCat);
+                this.columnEmploymentCat = new global::System.Data.DataColumn("EmploymentCat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmploymentCat);
+                this.columnBank = new global::System.Data.DataColumn("Bank", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBank);
+                this.columnBankCard = new global::System.Data.DataColumn("BankCard", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBankCard);
+                this.columnSocialSecurityID = new global::System.Data.DataColumn("SocialSecurityID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSocialSecurityID);
+                this.columnHousingAccumulationID = new global::System.Data.DataColumn("HousingAccumulationID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHousingAccumulationID);
+                this.columnSocialSecuritybackID = new global::System.Data.DataColumn("SocialSecuritybackID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSocialSecuritybackID);
+                this.columnDossierID = new global::System.Data.DataColumn("DossierID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDossierID);
+                this.columnContractFrom = new global::System.Data.DataColumn("ContractFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContractFrom);
+                this.columnContractTo = new global::System.Data.DataColumn("ContractTo", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnContractTo);
+                this.columnInductionDate = new global::System.Data.DataColumn("InductionDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInductionDate);
+                this.columnExitDate = new global::System.Data.DataColumn("ExitDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExitDate);
+                this.columnExitSake = new global::System.Data.DataColumn("ExitSake", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExitSake);
+                this.columnProbationFrom = new global::System.Data.DataColumn("ProbationFrom", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProbationFrom);
+                this.columnProbationTo = new global::System.Data.DataColumn("ProbationTo", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnProbationTo);
+                this.columnStatus = new global::System.Data.DataColumn("Status", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatus);
+                this.columnUpdateUser = new global::System.Data.DataColumn("UpdateUser", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUpdateUser);
+                this.columnUpdateDate = new global::System.Data.DataColumn("UpdateDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUpdateDate);
+                this.columnSocialSecurityCat = new global::System.Data.DataColumn("SocialSecurityCat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSocialSecurityCat);
+                this.columnSocialSecurityCatDate = new global::System.Data.DataColumn("SocialSecurityCatDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSocialSecurityCatDate);
+                this.columnHousingAccumulationCat = new global::System.Data.DataColumn("HousingAccumulationCat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHousingAccumulationCat);
+                this.columnHousingAccumulationCatDate = new global::System.Data.DataColumn("HousingAccumulationCatDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHousingAccumulationCatDate);
+                this.columnSocialSecurityBase = new global::System.Data.DataColumn("SocialSecurityBase", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSocialSecurityBase);
+                this.columnBirthdayFee = new global::System.Data.DataColumn("BirthdayFee", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBirthdayFee);
+                this.columnMedicalFee = new global::System.Data.DataColumn("MedicalFee", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMedicalFee);
+                this.columnMedicalDate = new global::System.Data.DataColumn("MedicalDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMedicalDate);
+                this.columnBusiness = new global::System.Data.DataColumn("Business", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBusiness);
+                this.columnBusiInsuranceCom = new global::System.Data.DataColumn("BusiInsuranceCom", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBusiInsuranceCom);
+                this.columnBusiInsuranceCat = new global::System.Data.DataColumn("BusiInsuranceCat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBusiInsuranceCat);
+                this.columnBusiInsurance = new global::System.Data.DataColumn("BusiInsurance", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBusiInsurance);
+                this.columnBusiInsuranceFee = new global::System.Data.DataColumn("BusiInsuranceFee", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBusiInsuranceFee);
+                this.columnBusiInsuranceDateStart = new global::System.Data.DataColumn("BusiInsuranceDateStart", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBusiInsuranceDateStart);
+                this.columnBusiInsuranceDateEnd = new global::System.Data.DataColumn("BusiInsuranceDateEnd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBusiInsuranceDateEnd);
+                this.columnLaborCat = new global::System.Data.DataColumn("LaborCat", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLaborCat);
+                this.columnWageEnd = new global::System.Data.DataColumn("WageEnd", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWageEnd);
+                this.columnwage = new global::System.Data.DataColumn("wage", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnwage);
+                this.columnHireDate = new global::System.Data.DataColumn("HireDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHireDate);
+                this.columnMutuallyDate = new global::System.Data.DataColumn("MutuallyDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMutuallyDate);
+                this.columnExitTransactDate = new global::System.Data.DataColumn("ExitTransactDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExitTransactDate);
+                this.columnSocialSecurityCatExitDate = new global::System.Data.DataColumn("SocialSecurityCatExitDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSocialSecurityCatExitDate);
+                this.columnHousingAccumulationExitDate = new global::System.Data.DataColumn("HousingAccumulationExitDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHousingAccumulationExitDate);
+                this.columnHousingSecurityBase = new global::System.Data.DataColumn("HousingSecurityBase", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHousingSecurityBase);
+                this.columnRepairTransactDate = new global::System.Data.DataColumn("RepairTransactDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRepairTransactDate);
+                this.columnHousingRepairTransactDate = new global::System.Data.DataColumn("HousingRepairTransactDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHousingRepairTransactDate);
+                this.columnUnitID = new global::System.Data.DataColumn("UnitID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUnitID);
+                this.columnMutually = new global::System.Data.DataColumn("Mutually", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMutually);
+                this.columnEmployerWage = new global::System.Data.DataColumn("EmployerWage", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployerWage);
+                this.columnEmployerUse = new global::System.Data.DataColumn("EmployerUse", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployerUse);
+                this.columnWorkStation = new global::System.Data.DataColumn("WorkStation", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWorkStation);
+                this.columnBodyHeight = new global::System.Data.DataColumn("BodyHeight", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBodyHeight);
+                this.columnBodyWeight = new global::System.Data.DataColumn("BodyWeight", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBodyWeight);
+                this.columnexperience = new global::System.Data.DataColumn("experience", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnexperience);
+                this.columnZSstatus = new global::System.Data.DataColumn("ZSstatus", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZSstatus);
+                this.columnZSPassDate = new global::System.Data.DataColumn("ZSPassDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZSPassDate);
+                this.columnPolicestatus = new global::System.Data.DataColumn("Policestatus", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPolicestatus);
+                this.columnEmployeeOrigin = new global::System.Data.DataColumn("EmployeeOrigin", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEmployeeOrigin);
+                this.columnRepairFromDate_1 = new global::System.Data.DataColumn("RepairFromDate_1", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRepairFromDate_1);
+                this.columnRepairToDate_1 = new global::System.Data.DataColumn("RepairToDate_1", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRepairToDate_1);
+                this.columnHousingRepairFromDate_1 = new global::System.Data.DataColumn("HousingRepairFromDate_1", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHousingRepairFromDate_1);
+                this.columnHousingRepairToDate_1 = new global::System.Data.DataColumn("HousingRepairToDate_1", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHousingRepairToDate_1);
+                this.columnResume = new global::System.Data.DataColumn("Resume", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnResume);
+                this.columnInhabitancyCertificate = new global::System.Data.DataColumn("InhabitancyCertificate", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInhabitancyCertificate);
+                this.columnIdentityCard = new global::System.Data.DataColumn("IdentityCard", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnIdentityCard);
+                this.columnInhabitancyNotice = new global::System.Data.DataColumn("InhabitancyNotice", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnInhabitancyNotice);
+                this.columnWorkPact = new global::System.Data.DataColumn("WorkPact", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWorkPact);
+                this.columnAuditing = new global::System.Data.DataColumn("Auditing", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAuditing);
+                this.columnWorkHandbook = new global::System.Data.DataColumn("WorkHandbook", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWorkHandbook);
+                this.columnBodyMeasureUp = new global::System.Data.DataColumn("BodyMeasureUp", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBodyMeasureUp);
+                this.columnLearnCertificate = new global::System.Data.DataColumn("LearnCertificate", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLearnCertificate);
+                this.columnExercitationLog = new global::System.Data.DataColumn("ExercitationLog", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnExercitationLog);
+                this.columnPostCard = new global::System.Data.DataColumn("PostCard", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPostCard);
+                this.columnPhotoURL = new global::System.Data.DataColumn("PhotoURL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPhotoURL);
+                this.columnHomeType = new global::System.Data.DataColumn("HomeType", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHomeType);
+                this.columnAge = new global::System.Data.DataColumn("Age", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAge);
+                this.columnRepairBase_1 = new global::System.Data.DataColumn("RepairBase_1", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRepairBase_1);
+                this.columnRepairFromDate_2 = new global::System.Data.DataColumn("RepairFromDate_2", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRepairFromDate_2);
+                this.columnRepairToDate_2 = new global::System.Data.DataColumn("RepairToDate_2", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRepairToDate_2);
+                this.columnRepairBase_2 = new global::System.Data.DataColumn("RepairBase_2", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnRepairBase_2);
+                this.columnHousingRepairBase_1 = new global::System.Data.DataColumn("HousingRepairBase_1", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHousingRepairBase_1);
+                this.columnHousingRepairFromDate_2 = new global::System.Data.DataColumn("HousingRepairFromDate_2", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHousingRepairFromDate_2);
+                this.columnHousingRepairToDate_2 = new global::System.Data.DataColumn("HousingRepairToDate_2", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHousingRepairToDate_2);
+                this.columnHousingRepairBase_2 = new global::System.Data.DataColumn("HousingRepairBase_2", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHousingRepairBase_2);
+                this.columnZS_Num = new global::System.Data.DataColumn("ZS_Num", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZS_Num);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnEmployeeID}, true));
+                this.columnEmployeeID.AllowDBNull = false;
+                this.columnEmployeeID.Unique = true;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new EmployeeInfoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(EmployeeInfoRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class EmployeeInfoRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal EmployeeInfoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
             }
         }
     }

@@ -10,6 +10,363 @@ namespace ElsaTix.DS.EmployeeDSTableAdapters {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class EmployeeInfoTableAdapter : global::System.ComponentModel.Component {
         
+        private global::Npgsql.NpgsqlDataAdapter _adapter;
+        
+        private global::Npgsql.NpgsqlConnection _connection;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected internal global::Npgsql.NpgsqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        internal global::Npgsql.NpgsqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitAdapter() {
+            this._adapter = new global::Npgsql.NpgsqlDataAdapter();
+            this._adapter.InsertCommand = new global::Npgsql.NpgsqlCommand();
+            this._adapter.InsertCommand.Connection = this.Connection;
+            this._adapter.InsertCommand.CommandText = "INSERT INTO EmployeeInfo (EmployeeID, SerialsID, IdentityID, CName, EName, Gender, " +
+                "Birthday, Polity, Marriage, NativePlace, Nation, Education, College, Specialty, " +
+                "GraduateDate, ContactPerson, ContactAddress, NativeAddress, Telephone, Mobile, Email, " +
+                "MSN, QQ, Memo, Photo, Comments, Employer, Dept, Station, StationLv, EmploymentStatus, " +
+                "ExitCat, EmploymentCat, Bank, BankCard, SocialSecurityID, HousingAccumulationID, " +
+                "SocialSecuritybackID, DossierID, ContractFrom, ContractTo, InductionDate, ExitDate, " +
+                "ExitSake, ProbationFrom, ProbationTo, Status, UpdateUser, UpdateDate, SocialSecurityCat, " +
+                "SocialSecurityCatDate, HousingAccumulationCat, HousingAccumulationCatDate, " +
+                "SocialSecurityBase, BirthdayFee, MedicalFee, MedicalDate, Business, BusiInsuranceCom, " +
+                "BusiInsuranceCat, BusiInsurance, BusiInsuranceFee, BusiInsuranceDateStart, " +
+                "BusiInsuranceDateEnd, LaborCat, WageEnd, wage, HireDate, MutuallyDate, ExitTransactDate, " +
+                "SocialSecurityCatExitDate, HousingAccumulationExitDate, HousingSecurityBase, " +
+                "RepairTransactDate, RepairFromDate_1, RepairToDate_1, HousingRepairTransactDate, " +
+                "HousingRepairFromDate_1, HousingRepairToDate_1, UnitID, Mutually, EmployerWage, " +
+                "EmployerUse, WorkStation, BodyHeight, BodyWeight, experience, ZSstatus, ZSPassDate, " +
+                "Policestatus, EmployeeOrigin, Resume, InhabitancyCertificate, IdentityCard, " +
+                "InhabitancyNotice, WorkPact, Auditing, WorkHandbook, BodyMeasureUp, LearnCertificate, " +
+                "ExercitationLog, PostCard, PhotoURL, HomeType, Age, RepairBase_1, RepairFromDate_2, " +
+                "RepairToDate_2, RepairBase_2, HousingRepairBase_1, HousingRepairFromDate_2, " +
+                "HousingRepairToDate_2, HousingRepairBase_2, ZS_Num) VALUES (@EmployeeID, @SerialsID, " +
+                "@IdentityID, @CName, @EName, @Gender, @Birthday, @Polity, @Marriage, @NativePlace, " +
+                "@Nation, @Education, @College, @Specialty, @GraduateDate, @ContactPerson, " +
+                "@ContactAddress, @NativeAddress, @Telephone, @Mobile, @Email, @MSN, @QQ, @Memo, @Photo, " +
+                "@Comments, @Employer, @Dept, @Station, @StationLv, @EmploymentStatus, @ExitCat, " +
+                "@EmploymentCat, @Bank, @BankCard, @SocialSecurityID, @HousingAccumulationID, " +
+                "@SocialSecuritybackID, @DossierID, @ContractFrom, @ContractTo, @InductionDate, @ExitDate, " +
+                "@ExitSake, @ProbationFrom, @ProbationTo, @Status, @UpdateUser, @UpdateDate, " +
+                "@SocialSecurityCat, @SocialSecurityCatDate, @HousingAccumulationCat, " +
+                "@HousingAccumulationCatDate, @SocialSecurityBase, @BirthdayFee, @MedicalFee, " +
+                "@MedicalDate, @Business, @BusiInsuranceCom, @BusiInsuranceCat, @BusiInsurance, " +
+                "@BusiInsuranceFee, @BusiInsuranceDateStart, @BusiInsuranceDateEnd, @LaborCat, @WageEnd, " +
+                "@wage, @HireDate, @MutuallyDate, @ExitTransactDate, @SocialSecurityCatExitDate, " +
+                "@HousingAccumulationExitDate, @HousingSecurityBase, @RepairTransactDate, " +
+                "@RepairFromDate_1, @RepairToDate_1, @HousingRepairTransactDate, @HousingRepairFromDate_1, " +
+                "@HousingRepairToDate_1, @UnitID, @Mutually, @EmployerWage, @EmployerUse, @WorkStation, " +
+                "@BodyHeight, @BodyWeight, @experience, @ZSstatus, @ZSPassDate, @Policestatus, " +
+                "@EmployeeOrigin, @Resume, @InhabitancyCertificate, @IdentityCard, @InhabitancyNotice, " +
+                "@WorkPact, @Auditing, @WorkHandbook, @BodyMeasureUp, @LearnCertificate, @ExercitationLog, " +
+                "@PostCard, @PhotoURL, @HomeType, @Age, @RepairBase_1, @RepairFromDate_2, @RepairToDate_2, " +
+                "@RepairBase_2, @HousingRepairBase_1, @HousingRepairFromDate_2, @HousingRepairToDate_2, " +
+                "@HousingRepairBase_2, @ZS_Num)";
+            this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@EmployeeID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "EmployeeID"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@SerialsID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "SerialsID"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@IdentityID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "IdentityID"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@CName", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "CName"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@EName", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "EName"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Gender", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Gender"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Birthday", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "Birthday"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Polity", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Polity"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Marriage", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Marriage"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@NativePlace", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "NativePlace"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Nation", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Nation"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Education", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Education"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@College", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "College"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Specialty", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Specialty"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@GraduateDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "GraduateDate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ContactPerson", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "ContactPerson"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ContactAddress", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "ContactAddress"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@NativeAddress", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "NativeAddress"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Telephone", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Telephone"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Mobile", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Mobile"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Email", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Email"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@MSN", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "MSN"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@QQ", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "QQ"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Memo", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Memo"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Photo", global::NpgsqlTypes.NpgsqlDbType.Bytea, 0, "Photo"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Comments", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Comments"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Employer", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Employer"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Dept", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Dept"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Station", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Station"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@StationLv", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "StationLv"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@EmploymentStatus", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "EmploymentStatus"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ExitCat", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "ExitCat"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@EmploymentCat", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "EmploymentCat"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Bank", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Bank"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BankCard", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "BankCard"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@SocialSecurityID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "SocialSecurityID"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingAccumulationID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "HousingAccumulationID"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@SocialSecuritybackID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "SocialSecuritybackID"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@DossierID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "DossierID"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ContractFrom", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "ContractFrom"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ContractTo", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "ContractTo"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@InductionDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "InductionDate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ExitDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "ExitDate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ExitSake", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "ExitSake"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ProbationFrom", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "ProbationFrom"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ProbationTo", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "ProbationTo"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Status", global::NpgsqlTypes.NpgsqlDbType.Integer, 0, "Status"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@UpdateUser", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "UpdateUser"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@UpdateDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "UpdateDate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@SocialSecurityCat", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "SocialSecurityCat"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@SocialSecurityCatDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "SocialSecurityCatDate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingAccumulationCat", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "HousingAccumulationCat"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingAccumulationCatDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HousingAccumulationCatDate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@SocialSecurityBase", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "SocialSecurityBase"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BirthdayFee", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "BirthdayFee"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@MedicalFee", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "MedicalFee"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@MedicalDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "MedicalDate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Business", global::NpgsqlTypes.NpgsqlDbType.Integer, 0, "Business"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BusiInsuranceCom", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "BusiInsuranceCom"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BusiInsuranceCat", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "BusiInsuranceCat"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BusiInsurance", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "BusiInsurance"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BusiInsuranceFee", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "BusiInsuranceFee"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BusiInsuranceDateStart", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "BusiInsuranceDateStart"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BusiInsuranceDateEnd", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "BusiInsuranceDateEnd"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@LaborCat", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "LaborCat"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@WageEnd", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "WageEnd"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@wage", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "wage"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HireDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HireDate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@MutuallyDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "MutuallyDate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ExitTransactDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "ExitTransactDate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@SocialSecurityCatExitDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "SocialSecurityCatExitDate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingAccumulationExitDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HousingAccumulationExitDate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingSecurityBase", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HousingSecurityBase"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@RepairTransactDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "RepairTransactDate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@RepairFromDate_1", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "RepairFromDate_1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@RepairToDate_1", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "RepairToDate_1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingRepairTransactDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HousingRepairTransactDate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingRepairFromDate_1", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HousingRepairFromDate_1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingRepairToDate_1", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HousingRepairToDate_1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@UnitID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "UnitID"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Mutually", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "Mutually"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@EmployerWage", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "EmployerWage"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@EmployerUse", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "EmployerUse"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@WorkStation", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "WorkStation"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BodyHeight", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "BodyHeight"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BodyWeight", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "BodyWeight"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@experience", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "experience"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZSstatus", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "ZSstatus"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZSPassDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "ZSPassDate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Policestatus", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Policestatus"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@EmployeeOrigin", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "EmployeeOrigin"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Resume", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "Resume"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@InhabitancyCertificate", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "InhabitancyCertificate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@IdentityCard", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "IdentityCard"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@InhabitancyNotice", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "InhabitancyNotice"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@WorkPact", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "WorkPact"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Auditing", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "Auditing"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@WorkHandbook", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "WorkHandbook"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BodyMeasureUp", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "BodyMeasureUp"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@LearnCertificate", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "LearnCertificate"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ExercitationLog", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "ExercitationLog"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@PostCard", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "PostCard"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@PhotoURL", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "PhotoURL"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HomeType", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "HomeType"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Age", global::NpgsqlTypes.NpgsqlDbType.Integer, 0, "Age"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@RepairBase_1", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "RepairBase_1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@RepairFromDate_2", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "RepairFromDate_2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@RepairToDate_2", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "RepairToDate_2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@RepairBase_2", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "RepairBase_2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingRepairBase_1", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HousingRepairBase_1"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingRepairFromDate_2", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HousingRepairFromDate_2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingRepairToDate_2", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HousingRepairToDate_2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingRepairBase_2", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HousingRepairBase_2"));
+            this._adapter.InsertCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZS_Num", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "ZS_Num"));
+            this._adapter.UpdateCommand = new global::Npgsql.NpgsqlCommand();
+            this._adapter.UpdateCommand.Connection = this.Connection;
+            this._adapter.UpdateCommand.CommandText = "UPDATE EmployeeInfo SET EmployeeID = @EmployeeID, SerialsID = @SerialsID, IdentityID = " +
+                "@IdentityID, CName = @CName, EName = @EName, Gender = @Gender, Birthday = @Birthday, " +
+                "Polity = @Polity, Marriage = @Marriage, NativePlace = @NativePlace, Nation = @Nation, " +
+                "Education = @Education, College = @College, Specialty = @Specialty, GraduateDate = " +
+                "@GraduateDate, ContactPerson = @ContactPerson, ContactAddress = @ContactAddress, " +
+                "NativeAddress = @NativeAddress, Telephone = @Telephone, Mobile = @Mobile, Email = @Email, " +
+                "MSN = @MSN, QQ = @QQ, Memo = @Memo, Photo = @Photo, Comments = @Comments, Employer = " +
+                "@Employer, Dept = @Dept, Station = @Station, StationLv = @StationLv, EmploymentStatus = " +
+                "@EmploymentStatus, ExitCat = @ExitCat, EmploymentCat = @EmploymentCat, Bank = @Bank, " +
+                "BankCard = @BankCard, SocialSecurityID = @SocialSecurityID, HousingAccumulationID = " +
+                "@HousingAccumulationID, SocialSecuritybackID = @SocialSecuritybackID, DossierID = " +
+                "@DossierID, ContractFrom = @ContractFrom, ContractTo = @ContractTo, InductionDate = " +
+                "@InductionDate, ExitDate = @ExitDate, ExitSake = @ExitSake, ProbationFrom = " +
+                "@ProbationFrom, ProbationTo = @ProbationTo, Status = @Status, UpdateUser = @UpdateUser, " +
+                "UpdateDate = @UpdateDate, SocialSecurityCat = @SocialSecurityCat, SocialSecurityCatDate = " +
+                "@SocialSecurityCatDate, HousingAccumulationCat = @HousingAccumulationCat, " +
+                "HousingAccumulationCatDate = @HousingAccumulationCatDate, SocialSecurityBase = " +
+                "@SocialSecurityBase, BirthdayFee = @BirthdayFee, MedicalFee = @MedicalFee, MedicalDate = " +
+                "@MedicalDate, Business = @Business, BusiInsuranceCom = @BusiInsuranceCom, " +
+                "BusiInsuranceCat = @BusiInsuranceCat, BusiInsurance = @BusiInsurance, BusiInsuranceFee = " +
+                "@BusiInsuranceFee, BusiInsuranceDateStart = @BusiInsuranceDateStart, BusiInsuranceDateEnd " +
+                "= @BusiInsuranceDateEnd, LaborCat = @LaborCat, WageEnd = @WageEnd, wage = @wage, HireDate " +
+                "= @HireDate, MutuallyDate = @MutuallyDate, ExitTransactDate = @ExitTransactDate, " +
+                "SocialSecurityCatExitDate = @SocialSecurityCatExitDate, HousingAccumulationExitDate = " +
+                "@HousingAccumulationExitDate, HousingSecurityBase = @HousingSecurityBase, " +
+                "RepairTransactDate = @RepairTransactDate, RepairFromDate_1 = @RepairFromDate_1, " +
+                "RepairToDate_1 = @RepairToDate_1, HousingRepairTransactDate = @HousingRepairTransactDate, " +
+                "HousingRepairFromDate_1 = @HousingRepairFromDate_1, HousingRepairToDate_1 = " +
+                "@HousingRepairToDate_1, UnitID = @UnitID, Mutually = @Mutually, EmployerWage = " +
+                "@EmployerWage, EmployerUse = @EmployerUse, WorkStation = @WorkStation, BodyHeight = " +
+                "@BodyHeight, BodyWeight = @BodyWeight, experience = @experience, ZSstatus = @ZSstatus, " +
+                "ZSPassDate = @ZSPassDate, Policestatus = @Policestatus, EmployeeOrigin = @EmployeeOrigin, " +
+                "Resume = @Resume, InhabitancyCertificate = @InhabitancyCertificate, IdentityCard = " +
+                "@IdentityCard, InhabitancyNotice = @InhabitancyNotice, WorkPact = @WorkPact, Auditing = " +
+                "@Auditing, WorkHandbook = @WorkHandbook, BodyMeasureUp = @BodyMeasureUp, LearnCertificate " +
+                "= @LearnCertificate, ExercitationLog = @ExercitationLog, PostCard = @PostCard, PhotoURL = " +
+                "@PhotoURL, HomeType = @HomeType, Age = @Age, RepairBase_1 = @RepairBase_1, " +
+                "RepairFromDate_2 = @RepairFromDate_2, RepairToDate_2 = @RepairToDate_2, RepairBase_2 = " +
+                "@RepairBase_2, HousingRepairBase_1 = @HousingRepairBase_1, HousingRepairFromDate_2 = " +
+                "@HousingRepairFromDate_2, HousingRepairToDate_2 = @HousingRepairToDate_2, " +
+                "HousingRepairBase_2 = @HousingRepairBase_2, ZS_Num = @ZS_Num WHERE EmployeeID = " +
+                "@Original_EmployeeID";
+            this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@EmployeeID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "EmployeeID"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@SerialsID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "SerialsID"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@IdentityID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "IdentityID"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@CName", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "CName"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@EName", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "EName"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Gender", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Gender"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Birthday", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "Birthday"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Polity", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Polity"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Marriage", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Marriage"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@NativePlace", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "NativePlace"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Nation", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Nation"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Education", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Education"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@College", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "College"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Specialty", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Specialty"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@GraduateDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "GraduateDate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ContactPerson", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "ContactPerson"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ContactAddress", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "ContactAddress"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@NativeAddress", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "NativeAddress"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Telephone", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Telephone"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Mobile", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Mobile"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Email", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Email"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@MSN", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "MSN"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@QQ", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "QQ"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Memo", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Memo"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Photo", global::NpgsqlTypes.NpgsqlDbType.Bytea, 0, "Photo"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Comments", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Comments"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Employer", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Employer"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Dept", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Dept"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Station", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Station"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@StationLv", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "StationLv"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@EmploymentStatus", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "EmploymentStatus"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ExitCat", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "ExitCat"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@EmploymentCat", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "EmploymentCat"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Bank", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Bank"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BankCard", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "BankCard"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@SocialSecurityID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "SocialSecurityID"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingAccumulationID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "HousingAccumulationID"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@SocialSecuritybackID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "SocialSecuritybackID"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@DossierID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "DossierID"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ContractFrom", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "ContractFrom"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ContractTo", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "ContractTo"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@InductionDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "InductionDate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ExitDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "ExitDate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ExitSake", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "ExitSake"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ProbationFrom", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "ProbationFrom"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ProbationTo", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "ProbationTo"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Status", global::NpgsqlTypes.NpgsqlDbType.Integer, 0, "Status"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@UpdateUser", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "UpdateUser"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@UpdateDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "UpdateDate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@SocialSecurityCat", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "SocialSecurityCat"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@SocialSecurityCatDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "SocialSecurityCatDate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingAccumulationCat", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "HousingAccumulationCat"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingAccumulationCatDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HousingAccumulationCatDate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@SocialSecurityBase", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "SocialSecurityBase"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BirthdayFee", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "BirthdayFee"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@MedicalFee", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "MedicalFee"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@MedicalDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "MedicalDate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Business", global::NpgsqlTypes.NpgsqlDbType.Integer, 0, "Business"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BusiInsuranceCom", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "BusiInsuranceCom"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BusiInsuranceCat", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "BusiInsuranceCat"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BusiInsurance", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "BusiInsurance"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BusiInsuranceFee", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "BusiInsuranceFee"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BusiInsuranceDateStart", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "BusiInsuranceDateStart"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BusiInsuranceDateEnd", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "BusiInsuranceDateEnd"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@LaborCat", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "LaborCat"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@WageEnd", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "WageEnd"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@wage", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "wage"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HireDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HireDate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@MutuallyDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "MutuallyDate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ExitTransactDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "ExitTransactDate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@SocialSecurityCatExitDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "SocialSecurityCatExitDate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingAccumulationExitDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HousingAccumulationExitDate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingSecurityBase", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HousingSecurityBase"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@RepairTransactDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "RepairTransactDate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@RepairFromDate_1", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "RepairFromDate_1"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@RepairToDate_1", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "RepairToDate_1"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingRepairTransactDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HousingRepairTransactDate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingRepairFromDate_1", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HousingRepairFromDate_1"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingRepairToDate_1", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HousingRepairToDate_1"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@UnitID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "UnitID"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Mutually", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "Mutually"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@EmployerWage", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "EmployerWage"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@EmployerUse", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "EmployerUse"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@WorkStation", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "WorkStation"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BodyHeight", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "BodyHeight"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BodyWeight", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "BodyWeight"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@experience", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "experience"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZSstatus", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "ZSstatus"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZSPassDate", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "ZSPassDate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Policestatus", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "Policestatus"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@EmployeeOrigin", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "EmployeeOrigin"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Resume", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "Resume"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@InhabitancyCertificate", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "InhabitancyCertificate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@IdentityCard", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "IdentityCard"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@InhabitancyNotice", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "InhabitancyNotice"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@WorkPact", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "WorkPact"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Auditing", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "Auditing"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@WorkHandbook", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "WorkHandbook"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@BodyMeasureUp", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "BodyMeasureUp"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@LearnCertificate", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "LearnCertificate"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ExercitationLog", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "ExercitationLog"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@PostCard", global::NpgsqlTypes.NpgsqlDbType.Boolean, 0, "PostCard"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@PhotoURL", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "PhotoURL"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HomeType", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "HomeType"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Age", global::NpgsqlTypes.NpgsqlDbType.Integer, 0, "Age"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@RepairBase_1", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "RepairBase_1"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@RepairFromDate_2", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "RepairFromDate_2"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@RepairToDate_2", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "RepairToDate_2"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@RepairBase_2", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "RepairBase_2"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingRepairBase_1", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HousingRepairBase_1"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingRepairFromDate_2", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HousingRepairFromDate_2"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingRepairToDate_2", global::NpgsqlTypes.NpgsqlDbType.Timestamp, 0, "HousingRepairToDate_2"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@HousingRepairBase_2", global::NpgsqlTypes.NpgsqlDbType.Numeric, 0, "HousingRepairBase_2"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@ZS_Num", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "ZS_Num"));
+            this._adapter.UpdateCommand.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Original_EmployeeID", global::NpgsqlTypes.NpgsqlDbType.Text, 0, "EmployeeID", global::System.Data.ParameterDirection.Input, false, ((byte)(0)), ((byte)(0)), global::System.Data.DataRowVersion.Original, null));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitConnection() {
+            this._connection = new global::Npgsql.NpgsqlConnection();
+            this._connection.ConnectionString = global::ElsaTix.DS.Properties.Settings.Default.EmployeeConnectionString;
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
