@@ -47,29 +47,19 @@ updated = adapter.Update(null, null, CName: "Li Si", null, null, null, null, nul
 Console.WriteLine($"Update {second}'s Mobile: {updated}");
 
 EmployeeDS.EmployeeInfoDataTable table = new EmployeeDS().EmployeeInfo;
-table.AddEmployeeInfoRow(EmployeeID: "E1", default, default, CName: "王五", default, default,
-        Birthday: new DateTime(1990, 5, 1), default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default);
-table.AddEmployeeInfoRow(EmployeeID: "E2", default, default, CName: "Zhao Liu", default, default,
-        Birthday: new DateTime(1985, 11, 20), default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default, default, default, default, default, default, default, default, default, default, default,
-        default);
+foreach (var (id, name, birthday) in new[] { ("E1", "王五", new DateTime(1990, 5, 1)), ("E2", "Zhao Liu", new DateTime(1985, 11, 20)) }) {
+    table.AddEmployeeInfoRow(EmployeeID: id, default, default, CName: name, default, default,
+            Birthday: birthday, default, default, default, default, default, default, default, default,
+            default, default, default, default, default, default, default, default, default, default, default,
+            default, default, default, default, default, default, default, default, default, default, default,
+            default, default, default, default, default, default, default, default, default, default, default,
+            default, default, default, default, default, default, default, default, default, default, default,
+            default, default, default, default, default, default, default, default, default, default, default,
+            default, default, default, default, default, default, default, default, default, default, default,
+            default, default, default, default, default, default, default, default, default, default, default,
+            default, default, default, default, default, default, default, default, default, default, default,
+            default, default, default, default, default, default, default, default, default, default,
+            default);
+}
 EmployeeDS.EmployeeInfoRow found = table.FindByEmployeeID("E1");
 Console.WriteLine($"FindByEmployeeID(\"E1\"): {found["CName"]}, born {found["Birthday"]:yyyy-MM-dd}");
