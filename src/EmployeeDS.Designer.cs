@@ -26,6 +26,15 @@ namespace ElsaTix.DS {
             }
         }
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public override global::System.Data.DataSet Clone() {
+            EmployeeDS cln = ((EmployeeDS)(base.Clone()));
+            cln.tableEmployeeInfo = ((EmployeeInfoDataTable)(cln.Tables["EmployeeInfo"]));
+            cln.tableEmployeeInfo.InitVars();
+            return cln;
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>

@@ -48,5 +48,17 @@ namespace ElsaTix.DS.Tests {
             Add(clone, new { EmployeeID = "E1", CName = "王五" });
             Assert.Equal("王五", clone.FindByEmployeeID("E1")["CName"]);
         }
+
+        [Fact]
+        public void DataSetCloneAndCopy_EmployeeInfo_IsTheirOwnTable() {
+            EmployeeDS ds = new EmployeeDS();
+            Add(ds.EmployeeInfo, new { EmployeeID = "E1" });
+
+            EmployeeDS clone = (EmployeeDS)ds.Clone();
+            EmployeeDS copy = (EmployeeDS)ds.Copy();
+            Assert.Same(clone.Tables["EmployeeInfo"], clone.EmployeeInfo);
+            Assert.Same(copy.Tables["EmployeeInfo"], copy.EmployeeInfo);
+            Assert.Equal("E1", copy.EmployeeInfo.FindByEmployeeID("E1")["EmployeeID"]);
+        }
     }
 }
