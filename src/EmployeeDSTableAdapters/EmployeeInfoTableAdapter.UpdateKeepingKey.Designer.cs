@@ -15,5 +15,3 @@ namespace ElsaTix.DS.EmployeeDSTableAdapters {
         }
     }
 }
-
-#pragma warning restore 1591
